@@ -228,6 +228,7 @@ namespace OpenIddict.Abstractions {
         public const string ID0216 = "ID0216";
         public const string ID0217 = "ID0217";
         public const string ID0218 = "ID0218";
+        public const string ID0225 = "ID0225";
         public const string ID0232 = "ID0232";
         public const string ID0233 = "ID0233";
         public const string ID0235 = "ID0235";

@@ -8,7 +8,6 @@ namespace OpenIddict.Client.WebIntegration;
 /// <summary>
 /// Contains the methods required to ensure that the OpenIddict web integration configuration is valid.
 /// </summary>
-[EditorBrowsable(EditorBrowsableState.Advanced)]
 public sealed partial class OpenIddictClientWebIntegrationConfiguration : IConfigureOptions<OpenIddictClientOptions>,
     IPostConfigureOptions<OpenIddictClientOptions>, IValidateOptions<OpenIddictClientOptions>
 {
@@ -42,7 +41,7 @@ public sealed partial class OpenIddictClientWebIntegrationConfiguration : IConfi
             // The message is loaded from the resource table rather than built here. The failure is
             // reported through the options validation pipeline instead of being thrown from this
             // method.
-            return ValidateOptionsResult.Fail(new ValidationResult(SR.GetResourceString(SR.ID0225)));
+            return ValidateOptionsResult.Fail(SR.GetResourceString(SR.ID0225));
         }
 
         return ValidateOptionsResult.Success;
