@@ -1,5 +1,5 @@
 // Stand-in: a small working replacement for the client's options, written from the calls that the
-// web-integration configuration (003) makes on them. Called members only.
+// web-integration configuration makes on them. Called members only.
 using System.Collections.Generic;
 
 namespace OpenIddict.Client;
