@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Globalization;
 
 namespace OpenIddict.Abstractions { 
     /// <summary>

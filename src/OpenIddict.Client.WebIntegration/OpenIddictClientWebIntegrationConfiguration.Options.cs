@@ -1,6 +1,3 @@
-using System.ComponentModel;
-using System.ComponentModel.DataAnnotations;
-using System.Runtime.CompilerServices;
 using Microsoft.Extensions.Options;
 
 namespace OpenIddict.Client.WebIntegration;

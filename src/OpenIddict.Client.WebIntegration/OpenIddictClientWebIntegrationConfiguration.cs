@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Microsoft.Extensions.Options;
-using OpenIddict.Client;
 
 namespace OpenIddict.Client.WebIntegration;
 
